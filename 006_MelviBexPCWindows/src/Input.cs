@@ -98,18 +98,26 @@ namespace MelviBex.PC_Windows
 
         public static bool GetKey(KeyType key)
         {
-            return UnityEngine.Input.GetKey(key);
+            return UnityEngine.Input.GetKey((KeyCode)key);
         }
 
         public static bool GetKeyDown(KeyType key)
         {
-            return UnityEngine.Input.GetKeyDown(key);
+            return UnityEngine.Input.GetKeyDown((KeyCode)key);
         }
 
         public static bool GetKeyUp(KeyType key)
         {
-            return UnityEngine.Input.GetKeyUp(key);
+            return UnityEngine.Input.GetKeyUp((KeyCode)key);
         }
+    }
+
+    /// <summary>
+    /// Values are Unity's KeyCode numbers, read by Input through a cast.
+    /// </summary>
+    public enum KeyType
+    {
+        A = 97
     }
 
     public enum MouseType
