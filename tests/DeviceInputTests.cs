@@ -12,11 +12,11 @@ public class DeviceInputTests
     public void MobileGyroGivesTheAttitudeAsEulerAngles()
     {
         UnityEngine.Input.gyro.attitude = new Quaternion(0, 0.7071068f, 0, 0.7071068f);
-        ViveInputTests.AssertAngles(new Vector3(0, 90, 0), MelviBex.Mobile_Android.Input.GetGyro());
+        Assertions.AssertAngles(new Vector3(0, 90, 0), MelviBex.Mobile_Android.Input.GetGyro());
 
         // A slight tilt below zero reads near 360.
         UnityEngine.Input.gyro.attitude = new Quaternion(-0.0871557f, 0, 0, 0.9961947f);
-        ViveInputTests.AssertAngles(new Vector3(350, 0, 0), MelviBex.Mobile_Android.Input.GetGyro());
+        Assertions.AssertAngles(new Vector3(350, 0, 0), MelviBex.Mobile_Android.Input.GetGyro());
     }
 
     [Fact]
@@ -36,29 +36,21 @@ public class DeviceInputTests
     [Fact]
     public void PcKeyboardKeysAreReadByTheirKeyCodeInEachMode()
     {
-        for (int phase = 0; phase < 3; phase++)
-        {
-            UnityEngine.Input.SetKey((KeyCode)97, phase == 0, phase == 1, phase == 2);
-            for (int mode = 0; mode < 3; mode++)
-                Assert.Equal(phase == mode, MelviBex.PC_Windows.Input.GetKey(MelviBex.PC_Windows.Input.getkeyType[mode], MelviBex.PC_Windows.KeyType.A));
-        }
+        Assertions.AssertEachMode(MelviBex.PC_Windows.Input.getkeyType,
+            (held, down, up) => UnityEngine.Input.SetKey((KeyCode)97, held, down, up),
+            t => MelviBex.PC_Windows.Input.GetKey(t, MelviBex.PC_Windows.KeyType.A));
         Assert.False(MelviBex.PC_Windows.Input.GetKey("Hold", MelviBex.PC_Windows.KeyType.A));
     }
 
     [Fact]
     public void PcMouseButtonsAreReadInEachMode()
     {
-        for (int phase = 0; phase < 3; phase++)
-        {
-            UnityEngine.Input.SetMouseButton(1, phase == 0, phase == 1, phase == 2);
-            for (int mode = 0; mode < 3; mode++)
-            {
-                string t = MelviBex.PC_Windows.Input.getkeyType[mode];
-                Assert.Equal(phase == mode, MelviBex.PC_Windows.Input.GetMouseRight(t));
-                Assert.Equal(phase == mode, MelviBex.PC_Windows.Input.GetMouse(MelviBex.PC_Windows.MouseType.Right, t));
-                Assert.False(MelviBex.PC_Windows.Input.GetMouseLeft(t));
-            }
-        }
+        Assertions.AssertEachMode(MelviBex.PC_Windows.Input.getkeyType,
+            (held, down, up) => UnityEngine.Input.SetMouseButton(1, held, down, up),
+            MelviBex.PC_Windows.Input.GetMouseRight,
+            t => MelviBex.PC_Windows.Input.GetMouse(MelviBex.PC_Windows.MouseType.Right, t));
+        foreach (string t in MelviBex.PC_Windows.Input.getkeyType)
+            Assert.False(MelviBex.PC_Windows.Input.GetMouseLeft(t));
         UnityEngine.Input.SetMouseButton(0, true);
         Assert.True(MelviBex.PC_Windows.Input.GetMouseLeft(MelviBex.PC_Windows.Input.getkeyType[0]));
         Assert.False(MelviBex.PC_Windows.Input.GetMouse(MelviBex.PC_Windows.MouseType.Left, "Hold"));
@@ -114,12 +106,9 @@ public class DeviceInputTests
     [InlineData(MelviBex.Pico_NeoDKS.KeyType.RightTrigger, 335)]
     public void NeoDksJoystickButtonsAreReadAsKeyCodesInEachMode(MelviBex.Pico_NeoDKS.KeyType key, int keyCode)
     {
-        for (int phase = 0; phase < 3; phase++)
-        {
-            UnityEngine.Input.SetKey((KeyCode)keyCode, phase == 0, phase == 1, phase == 2);
-            for (int mode = 0; mode < 3; mode++)
-                Assert.Equal(phase == mode, MelviBex.Pico_NeoDKS.Input.GetKey(MelviBex.Pico_NeoDKS.Input.getkeyType[mode], key));
-        }
+        Assertions.AssertEachMode(MelviBex.Pico_NeoDKS.Input.getkeyType,
+            (held, down, up) => UnityEngine.Input.SetKey((KeyCode)keyCode, held, down, up),
+            t => MelviBex.Pico_NeoDKS.Input.GetKey(t, key));
         Assert.False(MelviBex.Pico_NeoDKS.Input.GetKey("Hold", key));
     }
 

@@ -28,15 +28,10 @@ public class HpInputTests
     [InlineData(ControllerType.RightHand, KeyType.Grip, "Hp_R_Grip_Press")]
     public void GetKeyReadsTheHandsButtonInEachMode(ControllerType hand, KeyType key, string button)
     {
-        for (int phase = 0; phase < 3; phase++)
-        {
-            UnityEngine.Input.SetButton(button, phase == 0, phase == 1, phase == 2);
-            for (int mode = 0; mode < 3; mode++)
-            {
-                Assert.Equal(phase == mode, Input.GetKey(Input.getkeyType[mode], hand, key));
-                Assert.Equal(phase == mode, Input.GetKey(Input.getkeyType[mode], (HandType)hand, key));
-            }
-        }
+        Assertions.AssertEachMode(Input.getkeyType,
+            (held, down, up) => UnityEngine.Input.SetButton(button, held, down, up),
+            t => Input.GetKey(t, hand, key),
+            t => Input.GetKey(t, (HandType)hand, key));
         Assert.False(Input.GetKey("Hold", hand, key));
         Assert.False(Input.GetKey(null, (HandType)hand, key));
     }

@@ -29,15 +29,10 @@ public class ViveInputTests
     [InlineData(ControllerType.RightHand, KeyType.Touchpad, "Vive_R_Touchpad_Press")]
     public void GetKeyReadsTheHandsButtonInEachMode(ControllerType hand, KeyType key, string button)
     {
-        for (int phase = 0; phase < 3; phase++)
-        {
-            UnityEngine.Input.SetButton(button, phase == 0, phase == 1, phase == 2);
-            for (int mode = 0; mode < 3; mode++)
-            {
-                Assert.Equal(phase == mode, Input.GetKey(Input.getkeyType[mode], hand, key));
-                Assert.Equal(phase == mode, Input.GetKey(Input.getkeyType[mode], (HandType)hand, key));
-            }
-        }
+        Assertions.AssertEachMode(Input.getkeyType,
+            (held, down, up) => UnityEngine.Input.SetButton(button, held, down, up),
+            t => Input.GetKey(t, hand, key),
+            t => Input.GetKey(t, (HandType)hand, key));
         Assert.False(Input.GetKey("Hold", hand, key));
         Assert.False(Input.GetKey(null, (HandType)hand, key));
     }
@@ -81,19 +76,12 @@ public class ViveInputTests
         Assert.Equal(new Vector3(-1, 0, 4), Input.GetDevicePosition(HandType.Right));
         Assert.Equal(new Vector3(1, 2, 3), Input.GetRayHitPoint(HandType.Left));
         Assert.Equal(new Vector3(-1, 0, 4), Input.GetRayHitPoint(ControllerType.RightHand));
-        AssertAngles(new Vector3(0, 90, 0), Input.GetDeviceAngle(HandType.Left));
-        AssertAngles(new Vector3(30, 0, 0), Input.GetDeviceAngle(ControllerType.RightHand));
+        Assertions.AssertAngles(new Vector3(0, 90, 0), Input.GetDeviceAngle(HandType.Left));
+        Assertions.AssertAngles(new Vector3(30, 0, 0), Input.GetDeviceAngle(ControllerType.RightHand));
 
         Assert.False(Input.IsRaycastHitting(ControllerType.LeftHand));
         Assert.False(Input.IsRaycastHitting(HandType.Right));
         Assert.Equal(Vector3.forward, Input.GetForward(ControllerType.RightHand));
         Assert.Equal(Vector3.forward, Input.GetForward(HandType.Left));
-    }
-
-    internal static void AssertAngles(Vector3 expected, Vector3 actual)
-    {
-        Assert.Equal(expected.x, actual.x, 3);
-        Assert.Equal(expected.y, actual.y, 3);
-        Assert.Equal(expected.z, actual.z, 3);
     }
 }
