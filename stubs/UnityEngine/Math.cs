@@ -101,7 +101,7 @@ namespace UnityEngine
     {
         static readonly System.Random random = new System.Random();
 
-        /// <summary>A number from min to max, both included.</summary>
+        /// <summary>A number from min up to max.</summary>
         public static float Range(float min, float max) => min + (float)random.NextDouble() * (max - min);
     }
 }
