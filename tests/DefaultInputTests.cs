@@ -118,6 +118,8 @@ public class DefaultInputTests
         Assert.Equal(new Vector3(0, 0, 1), Tools.Vector3Operations(a, "cross multiplication", b));
         Assert.Equal(Vector3.zero, Tools.Vector3Operations(a, "Length", b));
         Assert.Equal(new Vector3(2.5f, 0, 0), Tools.Vector3Mul(a, 2.5f));
+        Assert.Equal(2, Tools.GetVector3SingleAxis(new Vector3(1, 2, 3), MelviBex.Default.Axis3.Y));
+        Assert.Equal(3, Tools.GetVector3SingleAxis(new Vector3(1, 2, 3), MelviBex.Default.Axis3.Z));
     }
 
     [Fact]

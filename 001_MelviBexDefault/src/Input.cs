@@ -230,6 +230,9 @@ namespace MelviBex.Default {
         public static Vector3 Vector3Mul(Vector3 a, float b) {
             return a * b;
         }
+        public static float GetVector3SingleAxis(Vector3 v, Axis3 axis) {
+            return v[(int)axis];
+        }
         public static string LinkString(string a, string b) {
             return a + b;
         }
@@ -290,4 +293,6 @@ namespace MelviBex.Default {
             return Mathf.Round(v * Mathf.Pow(10, h)) * Mathf.Pow(10, -h);
         }
     }
+
+    public enum Axis3 { X, Y, Z }
 }

@@ -69,10 +69,11 @@ namespace PluginHost
             Console.WriteLine(template + " = " + Show(result));
         }
 
-        // The Default catalog names its Input MelviBex.Tools.
+        // The Default catalog names its Input MelviBex.Tools and its axes MelviBex.Axis3.
         static Type FindType(string name)
         {
             if (name == "MelviBex.Tools") name = "MelviBex.Default.Input";
+            if (name == "MelviBex.Axis3") name = "MelviBex.Default.Axis3";
             string[] parts = name.Split('.');
             return parts.Length < 3 || parts[0] != "MelviBex" ? null : Type.GetType(name + ", MelviBex." + parts[1]);
         }
