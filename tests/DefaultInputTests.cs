@@ -100,6 +100,7 @@ public class DefaultInputTests
     public void GetConstantKnowsEachListedConstant(string name, double expected)
     {
         Assert.Equal(expected, Tools.GetConstant(name), 5);
+        if (name == "e") Assert.Equal(Tools.GetConstant(name), Tools.FloatCalculate("e^", 1));
     }
 
     [Fact]
@@ -130,7 +131,7 @@ public class DefaultInputTests
         Assert.Equal("a", Tools.GetStringIndex("abcd", -3));
         Assert.Equal("d", Tools.GetStringIndex("abcd", 99));
         Assert.Equal("c", Tools.GetStringIndex("abcd", 2.9f));
-        Assert.Throws<IndexOutOfRangeException>(() => Tools.GetStringIndex("", 0));
+        Assert.Equal("", Tools.GetStringIndex("", 0));
         Assert.Equal(1.5f.ToString(), Tools.FloatToString(1.5f));
         Assert.InRange(DateTime.Parse(Tools.NowTime()), DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
     }

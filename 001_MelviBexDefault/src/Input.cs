@@ -187,9 +187,7 @@ namespace MelviBex.Default {
                 case lg:
                     return Mathf.Log10(a);
                 case epow:
-                    // This base is shorter than the "e" constant below, so e^1 differs slightly
-                    // from GetConstant("e").
-                    return Mathf.Pow(2.71828f, a);
+                    return Mathf.Exp(a);
                 case tenpow:
                     return Mathf.Pow(10, a);
             }
@@ -241,12 +239,12 @@ namespace MelviBex.Default {
         }
         /// <summary>
         /// The index is clamped into range, so -3 reads the first character and 99 reads the last.
-        /// The float is truncated toward zero, so 2.9 reads index 2. An empty string still throws,
-        /// because the clamp upper bound becomes -1.
+        /// The float is truncated toward zero, so 2.9 reads index 2. An empty string has no
+        /// character to read and gives an empty string.
         /// </summary>
         public static string GetStringIndex(string a, float v) {
             int index = (int)Mathf.Clamp(v, 0, a.Length - 1);
-            return a[index].ToString();
+            return a.Length == 0 ? "" : a[index].ToString();
         }
         /// <summary>
         /// Every result is rounded to one decimal. An unknown label returns 0.

@@ -99,6 +99,7 @@ namespace UnityEngine
         public static float Log(float f) => (float)Math.Log(f);
         public static float Log10(float f) => (float)Math.Log10(f);
         public static float Pow(float f, float p) => (float)Math.Pow(f, p);
+        public static float Exp(float power) => (float)Math.Exp(power);
         public static float Max(float a, float b) => a > b ? a : b;
         /// <summary>1 for zero and above, as in Unity.</summary>
         public static float Sign(float f) => f >= 0 ? 1 : -1;
