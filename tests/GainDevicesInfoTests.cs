@@ -64,7 +64,7 @@ public class GainDevicesInfoTests
             .Concat(new[] { "Memory", "Memory Freespace", "Harddisk", "Harddisk Totalspace", "Harddisk Freespace" }), labels);
 
         if (networked) Assert.Matches(@"(?m)^MAC->([0-9A-F]{2}:){5}[0-9A-F]{2}\r?$", output);
-        Assert.Matches(@"(?m)^Memory->.*Manufacturer\r?$", output);
+        Assert.DoesNotMatch(@"(?m)^Memory->.*Manufacturer\r?$", output);
         Assert.InRange(Number(output, "Memory Freespace"), AvailableMemoryMB() * 0.9, AvailableMemoryMB() * 1.1);
         Assert.InRange(Number(output, "Harddisk Freespace"), ReadyDrivesFreeMB() - 1024, ReadyDrivesFreeMB() + 1024);
         Assert.True(Number(output, "Harddisk Totalspace") >= Number(output, "Harddisk Freespace"));

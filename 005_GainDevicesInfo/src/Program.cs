@@ -67,9 +67,8 @@ namespace GainDevicesInfo
                         break;
                     }
                 }
-                helpparam = "内存获取异常Manufacturer";
-                sb.AppendLine("Memory" + link + GetDeviceInfo("Win32_PhysicalMemory", "Manufacturer")+"Manufacturer");
-                // A failure here still reports the Manufacturer label set above.
+                helpparam = "内存获取异常";
+                sb.AppendLine("Memory" + link + GetDeviceInfo("Win32_PhysicalMemory", "Manufacturer"));
                 sb.AppendLine("Memory Freespace" + link + (long.Parse(GetDeviceInfo("Win32_OperatingSystem", "FreePhysicalMemory")) / 1024));
                 helpparam = "硬盘获取异常";
                 sb.AppendLine("Harddisk" + link + GetDeviceInfo("Win32_DiskDrive", "Model"));
