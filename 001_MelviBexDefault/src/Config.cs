@@ -39,8 +39,8 @@ chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Transform.
 chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Transform.Rotate(UnityEngine.Space.Self,MelviBex.Axis3 .Y,90)->In (,space direction, direction rotation).degree");
 chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Transform.LookAt(Vector3(0,0,0), MelviBex.AxisAll.XYZ)->Look to (position,).Axis");
 chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Transform.MoveTo(1.0,Vector3(0,0,0 ))->Slide to within (,seconds:)");
-chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Transform.SetPosition(MelviBex.Axis3.X,0)- >Set (, axis coordinates to)");
-chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Transform.SetEuler(MelviBex.Axis3.Y,0)- >Set (, axis angle to)");
+chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Transform.SetPosition(MelviBex.Axis3.X,0)->Set (, axis coordinates to)");
+chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Transform.SetEuler(MelviBex.Axis3.Y,0)->Set (, axis angle to)");
 // The same action appears in several forms (this.Animation, GetXRComponent, GetComponent) with
 // near-identical captions. The list keeps all of them as separate entries.
 chinese.Add("*[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Animation.Play(this.Animation.Clips[0] )->Play animation");
@@ -53,8 +53,8 @@ chinese.Add("*[Motion][set][Color((241/255),(143/255),(98/255),1)]this.GetXRComp
 chinese.Add("*[Motion][set][Color((241/255),(143/255),(98/255),1)]this.GetXRComponent(\"XRAnimation\").Stop() ->Stop animation");
 chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRAnimation\").Play(this. Animation.Clips[0])->Play Animation");
 chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRAnimation\").SetPlayMode(MelviBex. XRAnimationMode.Default)->Play mode is ");
-chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRAnimation\").CurrentSpeed=1- >Current animation playback speed");
-chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRAnimation\").Stop()- >Stop animation");
+chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRAnimation\").CurrentSpeed=1->Current animation playback speed");
+chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRAnimation\").Stop()->Stop animation");
 chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Particle.Play()->Play particles");
 chinese.Add("[Motion][set][Color((241/255),(143/255),(98/255),1)]this.Particle.Stop()->Stop particles");
 // This entry targets the static MelviBex.XRRigidbody.Gravity rather than "this", so its template
@@ -80,12 +80,12 @@ chinese.Add("*[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetXRCom
 chinese.Add("*[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetXRComponent(\"XRRigidbody\").useGravity=true ->Gravity switch");
 chinese.Add("*[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetXRComponent(\"XRRigidbody\").isKinematic=true ->Collision switch");
 chinese.Add("*[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetXRComponent(\"XRRigidbody\").AddImpulseForce(Vector3 (0,0,1),UnityEngine.Space.Self)->under(,force)");
-chinese.Add("[Physics][get][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").CollisionEmpty()- >When no object is touched");
+chinese.Add("[Physics][get][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").CollisionEmpty()->When no object is touched");
 chinese.Add("[Physics][get][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").CollisionWith(\" \")->When encountering.");
-chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").mass=1.0- >weight");
-chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").drag=0.1- >Friction");
-chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").useGravity=true- >Gravity switch");
-chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").isKinematic=true- >Collision switch");
+chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").mass=1.0->weight");
+chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").drag=0.1->Friction");
+chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").useGravity=true->Gravity switch");
+chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").isKinematic=true->Collision switch");
 chinese.Add("[Physics][set][Color((241/255),(143/255),(98/255),1)]this.GetComponent(\"XRRigidbody\").AddImpulseForce(Vector3( 0,0,1),UnityEngine.Space.Self)->under(,force)");
 chinese.Add("[event][begin][Color((254/255),(205/255),(57/255),1)]Start->Start");
 chinese.Add("[event][begin][Color((254/255),(205/255),(57/255),1)]Event->When received");
@@ -94,9 +94,9 @@ chinese.Add("[event][begin][Color((254/255),(205/255),(57/255),1)]Event->When re
 chinese.Add("[event][set][Color((254/255),(205/255),(57/255),1)]MelviBex.Manager.MessageEvents.Invoke(MelviBex.Manager.MessageEvents.Names [0])->Broadcast");
 chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.SetName(\"\")->Name is set");
 chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.Transform.SetScale(Vector3(0,0,0)) ->Set the ratio to ");
-chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.Transform.SetScale(MelviBex.Axis3.X,0)- >Set (, axis scale to)");
+chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.Transform.SetScale(MelviBex.Axis3.X,0)->Set (, axis scale to)");
 chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRMesh\").StartExtendFace(Color( 1,1,1,1),1)->Color overlay is (, transparency is)");
-chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRMesh\").StopExtendFace()- >Color Overlay Cancel");
+chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRMesh\").StopExtendFace()->Color Overlay Cancel");
 
 // Argument order in the template is text, size, offset, colour, which matches the order the
 // caption lists them in.
@@ -117,9 +117,9 @@ chinese.Add("*[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRC
 chinese.Add("*[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRLight_Point\").Range=1.0 ->Light Range");
 chinese.Add("*[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRLight_Spot\").SpotAngle=1.0 ->Light Angle");
 chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRLight\").Color=Color( 1,1,1,1)->light color");
-chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRLight\").Intensity=1.0- >Light intensity");
-chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRLight_Point\").Range=1.0- >Light Range");
-chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRLight_Spot\").SpotAngle=1.0- >Light Angle");
+chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRLight\").Intensity=1.0->Light intensity");
+chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRLight_Point\").Range=1.0->Light Range");
+chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRLight_Spot\").SpotAngle=1.0->Light Angle");
 chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]MelviBex.XRSky.Load(\"\")->Environment switch for");
 chinese.Add("*[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRSky\").Load() ->Load as current environment");
 chinese.Add("*[Appearance][get][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRSky\").Color-> s color");
@@ -128,13 +128,13 @@ chinese.Add("*[Appearance][get][Color((240/255),(87/255),(84/255),1)]this.GetXRC
 chinese.Add("*[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRSky\").Exposure=1.0 -> Set the exposure to ");
 chinese.Add("*[Appearance][get][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRSky\").Rotation-> Angle");
 chinese.Add("*[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetXRComponent(\"XRSky\").Rotation=0 -> The angle is set to ");
-chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Load()- >Load as the current environment");
+chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Load()->Load as the current environment");
 chinese.Add("[Appearance][get][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Color-> colour");
 chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Color=Color( 1,1,1,1)->the color");
 chinese.Add("[Appearance][get][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Exposure-> Exposure");
-chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Exposure=1.0- > Set the exposure to ");
+chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Exposure=1.0-> Set the exposure to ");
 chinese.Add("[Appearance][get][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Rotation-> angle");
-chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Rotation=0- >The angle is set to ");
+chinese.Add("[Appearance][set][Color((240/255),(87/255),(84/255),1)]this.GetComponent(\"XRSky\").Rotation=0->The angle is set to ");
 // "branch" entries such as whileNumber, if and loop wrap other blocks. Their template argument is
 // the default value shown in the slot.
 chinese.Add("[Control][branch][Color((98/255),(205/255),(255/255),1)]whileNumber(10)->Repeat execution(). times");
@@ -162,13 +162,13 @@ chinese.Add("*[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetXRCompo
 chinese.Add("*[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetXRComponent(\"XRAudio\").IsLoop=True ->Set loop playback");
 chinese.Add("*[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetXRComponent(\"XRAudio\").MaxDistance=5.0 ->Set the maximum range of sound");
 chinese.Add("*[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetXRComponent(\"XRAudio\").MinDistance=0.0 ->Set the minimum range of sound");
-chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").Play()- >Play sound");
-chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").Stop()- >Stop the sound");
-chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").Pause()- >Pause the sound");
-chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").Volume=1.0- >Set volume");
-chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").IsLoop=True- >Set loop playback");
-chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").MaxDistance=5.0- >Set the maximum range of the sound");
-chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").MinDistance=0.0- >Set the minimum range of sound");
+chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").Play()->Play sound");
+chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").Stop()->Stop the sound");
+chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").Pause()->Pause the sound");
+chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").Volume=1.0->Set volume");
+chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").IsLoop=True->Set loop playback");
+chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").MaxDistance=5.0->Set the maximum range of the sound");
+chinese.Add("[Audio][set][Color((83/255),(228/255),(197/255),1)]this.GetComponent(\"XRAudio\").MinDistance=0.0->Set the minimum range of sound");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]MelviBex.Tools.NowTime()->now time");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]MelviBex.Tools.Timer->Timer");
 chinese.Add("[Detect][set][Color((65/255),(177/255),(139/255),1)]MelviBex.Tools.ResetTimer()->Timer reset");
@@ -185,23 +185,21 @@ chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.Transform.
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]MelviBex.Tools.GetTime(MelviBex.Tools.timeType[0] )->Get Time");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetComponent(\"Light\").intensity-> Light intensity");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.name->'s name");
-chinese.Add("*[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetXRComponent(\"XRCollider\").IsFocal- >When being watched");
-chinese.Add("*[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetXRComponent(\"XRCollider\").IsLeftControllerFocal- >When being pointed by the left hand");
-chinese.Add("*[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetXRComponent(\"XRCollider\").IsRightControllerFocal- >When being pointed by the right hand");
+chinese.Add("*[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetXRComponent(\"XRCollider\").IsFocal->When being watched");
+chinese.Add("*[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetXRComponent(\"XRCollider\").IsLeftControllerFocal->When being pointed by the left hand");
+chinese.Add("*[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetXRComponent(\"XRCollider\").IsRightControllerFocal->When being pointed by the right hand");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetComponent(\"XRCollider\").IsFocal-> When being watched");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.IsActive->Is there");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.IsPhysics->Is there a physical collision");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.HitNull()->No object was touched");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.Animation.isPlaying->whether to play the animation");
-chinese.Add("*[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetXRComponent(\"XRAudio\").IsPlaying- >Whether the audio is playing");
+chinese.Add("*[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetXRComponent(\"XRAudio\").IsPlaying->Whether the audio is playing");
 chinese.Add("[Detect][get][Color((65/255),(177/255),(139/255),1)]this.GetComponent(\"XRAudio\").IsPlaying-> Whether the audio is playing");
 chinese.Add("[Detect][set][Color((65/255),(177/255),(139/255),1)]this.SetActive()->Set Active");
 chinese.Add("[Detect][set][Color((65/255),(177/255),(139/255),1)]this.SetInactive()->Set to not exist");
 
-// This line and the next carry different category casing, "[Operation]" versus "[OPERATION]". Any
-// comparison of category names must account for the text exactly as stored.
 chinese.Add("#[Operation][get][Color((240/255),(90/255),(244/255),1)]false==false->==");
-chinese.Add("#[OPERATION][get][Color((240/255),(90/255),(244/255),1)]false!=false->!=");
+chinese.Add("#[Operation][get][Color((240/255),(90/255),(244/255),1)]false!=false->!=");
 chinese.Add("[Operation][get][Color((240/255),(90/255),(244/255),1)]false||false->or");
 chinese.Add("[Operation][get][Color((240/255),(90/255),(244/255),1)]false&&false->and");
 chinese.Add("[Operation][get][Color((240/255),(90/255),(244/255),1)]MelviBex.Tools.ReverseBool(false)->when(). does not hold ");
@@ -244,7 +242,7 @@ chinese.Add("[Operation][get][Color((240/255),(90/255),(244/255),1)]MelviBex.Too
 chinese.Add("[Operation][get][Color((240/255),(90/255),(244/255),1)]MelviBex.Tools.GetStringLength(\"\")->Get.length");
 // Defaults are the string "text" and index 0. The caption describes taking the character at that
 // position.
-chinese.Add("[Operation][get][Color((240/255),(90/255),(244/255),1)]MelviBex.Tools.GetStringIndex(\"text\",0)- >Get(,th). words");
+chinese.Add("[Operation][get][Color((240/255),(90/255),(244/255),1)]MelviBex.Tools.GetStringIndex(\"text\",0)->Get(,th). words");
 
 // A "var" entry declares a variable with an initial value of 0 and an empty caption.
 chinese.Add("[Data][var][Color((96/255),(132/255),(245/255),1)]var_a=0->");

@@ -46,7 +46,7 @@ namespace PluginHost
         // A block reads "[category][kind][Color(...)]template->caption", maybe after a '*' or '#'.
         static void Call(string block)
         {
-            string template = Regex.Match(block, @"^[*#]?(?:\[[^\]]*\]){3}\s*(.*?)\s*-\s*>").Groups[1].Value;
+            string template = Regex.Match(block, @"^[*#]?(?:\[[^\]]*\]){3}\s*(.*?)\s*->").Groups[1].Value;
             Match call = Regex.Match(template, @"^(MelviBex\.(?:Tools|\w+\.Input))\.(\w+)(?:\((.*)\)|=(.*))?$");
             if (!call.Success) return;
             Type type = FindType(call.Groups[1].Value);
