@@ -27,8 +27,8 @@ public class CatalogTests
         string[] blocks = getConfig(0);
         Assert.Equal(count, blocks.Length);
         Assert.All(blocks, block => Assert.Matches(@"^[*#]?\[\w+\]\[(get|set|begin|branch|var|python)\]\[Color\(.+\)\].*->", block));
-        var categories = blocks.Select(block => Regex.Match(block, @"\[(\w+)\]").Groups[1].Value).Distinct();
-        Assert.Equal(categories.Count(), categories.Distinct(StringComparer.OrdinalIgnoreCase).Count());
+        string[] categories = blocks.Select(block => Regex.Match(block, @"\[(\w+)\]").Groups[1].Value).Distinct().ToArray();
+        Assert.Equal(categories.Length, categories.Distinct(StringComparer.OrdinalIgnoreCase).Count());
 
         Array.Fill(blocks, null);
         Assert.Equal(getConfig(0), getConfig(7));
