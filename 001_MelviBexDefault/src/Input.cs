@@ -147,7 +147,7 @@ namespace MelviBex.Default {
                     return a * b;
                 case div:
                     return a / b;
-                    case mod:
+                case mod:
                     return a % b;
             }
             return 0;
@@ -168,10 +168,8 @@ namespace MelviBex.Default {
                     return Mathf.Round(a);
                 case sqrt:
                     return Mathf.Sqrt(a);
-                case Input.sin:
-                    {
-                        return Mathf.Sin(a);
-                    };
+                case sin:
+                    return Mathf.Sin(a);
                 case asin:
                     return Mathf.Asin(a);
                 case cos:
