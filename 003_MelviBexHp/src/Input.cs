@@ -161,8 +161,8 @@ namespace MelviBex.Hp
             // The horizontal value is negated after the dead zone is removed, so the returned x is
             // the opposite sign of the raw axis. The vertical value keeps its sign.
             return new Vector2(
-                -Clamp(UnityEngine.Input.GetAxis(x)),
-                Clamp((UnityEngine.Input.GetAxis(y))));
+                -RemoveDeadZone(UnityEngine.Input.GetAxis(x)),
+                RemoveDeadZone(UnityEngine.Input.GetAxis(y)));
         }
 
         /// <summary>
@@ -186,6 +186,7 @@ namespace MelviBex.Hp
 
         /// <summary>
         /// 获取设备的角度(欧拉角)
+        /// </summary>
         public static Vector3 GetDeviceAngle(HandType type)
         {
             // Always returns zero Euler angles.
@@ -341,15 +342,15 @@ namespace MelviBex.Hp
                 break;
             }
 
-            // Same order and sign handling as the HandType overload: clamp each axis first, then
-            // negate x.
+            // Same order and sign handling as the HandType overload: remove each axis's dead
+            // zone, then negate x.
             return new Vector2(
-                -Clamp(UnityEngine.Input.GetAxis(x)),
-                Clamp((UnityEngine.Input.GetAxis(y))));
+                -RemoveDeadZone(UnityEngine.Input.GetAxis(x)),
+                RemoveDeadZone(UnityEngine.Input.GetAxis(y)));
         }
 
         // 去掉摇杆死区并重新映射到完整范围，更好的获取摇杆比例
-        private static float Clamp(float v)
+        private static float RemoveDeadZone(float v)
         {
             // Drops a 0.15 dead zone and rescales the rest to the full range while keeping the
             // sign. Examples: 0.1 gives 0, 0.575 gives 0.5, -1 gives -1. Zero input stays 0,
@@ -377,6 +378,7 @@ namespace MelviBex.Hp
 
         /// <summary>
         /// 获取设备的角度(欧拉角)
+        /// </summary>
         public static Vector3 GetDeviceAngle(ControllerType type)
         {
             return Vector3.zero;
