@@ -54,14 +54,14 @@ namespace GainDevicesInfo
                 sb.AppendLine("Soundcard" + link + GetDeviceInfo("Win32_SoundDevice", "Name"));
                 helpparam = "网卡获取异常";
                 ManagementClass net = new ManagementClass("Win32_NetworkAdapterConfiguration");
-                ManagementObjectCollection managementclasses = net.GetInstances();
-                foreach (ManagementObject sonNet in managementclasses)
+                ManagementObjectCollection adapters = net.GetInstances();
+                foreach (ManagementObject adapter in adapters)
                 {
-                    bool isenable = (bool)sonNet["IPEnabled"];
+                    bool isenable = (bool)adapter["IPEnabled"];
                     if (isenable)
                     {
-                        sb.AppendLine("Network" + link + sonNet["Description"].ToString());
-                        sb.AppendLine("MAC" + link + sonNet["MacAddress"].ToString());
+                        sb.AppendLine("Network" + link + adapter["Description"].ToString());
+                        sb.AppendLine("MAC" + link + adapter["MacAddress"].ToString());
                         // Only the first adapter with IP enabled is reported; none gives no
                         // Network or MAC lines.
                         break;
@@ -94,23 +94,23 @@ namespace GainDevicesInfo
         /// <summary>
         /// get properties of HWmanagement
         /// </summary>
-        /// <param name="d">sense of Win32_***</param>
-        /// <param name="n">sense of everything in properties you want</param>
+        /// <param name="className">sense of Win32_***</param>
+        /// <param name="propertyName">sense of everything in properties you want</param>
         /// <returns>HWmanagement value</returns>
-        static string GetDeviceInfo(string d, string n)
+        static string GetDeviceInfo(string className, string propertyName)
         {
             // Stays null when the class has no instances, which makes the long.Parse callers fail
             // into the catch.
             string value = null;
             //deal with HardWare management
-            ManagementClass implement = new ManagementClass(d);
-            ManagementObjectCollection managementobject = implement.GetInstances();
-            foreach(ManagementObject temp in managementobject)
+            ManagementClass managementClass = new ManagementClass(className);
+            ManagementObjectCollection instances = managementClass.GetInstances();
+            foreach(ManagementObject instance in instances)
             {
                 // Each instance overwrites the value, so the last instance wins; with no instances
                 // the method returns null. A missing property makes ToString throw, which Main's
                 // catch reports.
-                value = (temp[n].ToString()).Trim();
+                value = instance[propertyName].ToString().Trim();
             }
             return value;
         }
