@@ -231,23 +231,21 @@ namespace MelviBex.Vive
         /// <param name="type">Type.</param>
         public static Vector2 GetTouchpadAngle(HandType type)
         {
-            // yName holds the Horizontal axis and xName the Vertical one, and the return puts
-            // yName first. The vector therefore ends up as (horizontal, vertical).
             string xName = null, yName = null;
             switch (type)
             {
                 case HandType.Left:
-                    yName = "Vive_L_Touchpad_Horizontal";
-                    xName = "Vive_L_Touchpad_Vertical";
+                    xName = "Vive_L_Touchpad_Horizontal";
+                    yName = "Vive_L_Touchpad_Vertical";
                     break;
                 case HandType.Right:
-                    yName = "Vive_R_Touchpad_Horizontal";
-                    xName = "Vive_R_Touchpad_Vertical";
+                    xName = "Vive_R_Touchpad_Horizontal";
+                    yName = "Vive_R_Touchpad_Vertical";
                     break;
             }
             // Example: a touch far right on the touchpad with no vertical offset reads as roughly
             // (1, 0).
-            return new Vector2(UnityEngine.Input.GetAxis(yName), UnityEngine.Input.GetAxis(xName));
+            return new Vector2(UnityEngine.Input.GetAxis(xName), UnityEngine.Input.GetAxis(yName));
         }
         /// <summary>
         /// 获取触摸板位置
@@ -460,20 +458,20 @@ namespace MelviBex.Vive
         /// <param name="type">Type.</param>
         public static Vector2 GetTouchpadAngle(ControllerType type)
         {
-            // The names are swapped here in the same way: the vector is (Horizontal, Vertical).
+            // The vector is (Horizontal, Vertical), as in the HandType overload.
             string xName = null, yName = null;
             switch (type)
             {
                 case ControllerType.LeftHand:
-                    yName = "Vive_L_Touchpad_Horizontal";
-                    xName = "Vive_L_Touchpad_Vertical";
+                    xName = "Vive_L_Touchpad_Horizontal";
+                    yName = "Vive_L_Touchpad_Vertical";
                     break;
                 case ControllerType.RightHand:
-                    yName = "Vive_R_Touchpad_Horizontal";
-                    xName = "Vive_R_Touchpad_Vertical";
+                    xName = "Vive_R_Touchpad_Horizontal";
+                    yName = "Vive_R_Touchpad_Vertical";
                     break;
             }
-            return new Vector2(UnityEngine.Input.GetAxis(yName), UnityEngine.Input.GetAxis(xName));
+            return new Vector2(UnityEngine.Input.GetAxis(xName), UnityEngine.Input.GetAxis(yName));
         }
         /// <summary>
         /// 获取触摸板位置
